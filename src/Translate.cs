@@ -1,0 +1,47 @@
+using System.IO;
+using Newtonsoft.Json.Linq;
+
+namespace ClientReport
+{
+    public static class Translate
+    {
+        private static string _serverPath = "";
+        public static void Initialize(string serverPath)
+        {
+            _serverPath = serverPath;
+        }
+
+        private static string ReadPhysicalFile(string path)
+        {
+            // The path is joined by plain concatenation, so serverPath needs its trailing
+            // separator.
+            return File.ReadAllText(_serverPath + path);
+        }
+
+        public static string Get(string langCode, string key)
+        {
+            var keys = key.Split('.');
+            // The language file is read and parsed again on every call, so a missing file or
+            // invalid JSON throws here.
+            var allText = JObject.Parse(ReadPhysicalFile(langCode + ".json"));
+            var rstVal = "";
+            for (int i = 0; i < keys.Length; i++)
+            {
+                if (keys[i] != null && allText != null && allText[keys[i]] != null)
+                {
+                    if (keys.Length == i + 1)
+                    {
+                        rstVal = (allText[keys[i]])?.ToString();
+                        break;
+                    }
+
+                    // A non-object value becomes null here, so any deeper segment leaves the
+                    // result empty.
+                    allText = allText[keys[i]] as JObject;
+                }
+            }
+
+            return rstVal;
+        }
+    }
+}
