@@ -13,9 +13,7 @@ namespace ClientReport
 
         private static string ReadPhysicalFile(string path)
         {
-            // The path is joined by plain concatenation, so serverPath needs its trailing
-            // separator.
-            return File.ReadAllText(_serverPath + path);
+            return File.ReadAllText(Path.Combine(_serverPath, path));
         }
 
         public static string Get(string langCode, string key)
@@ -38,6 +36,10 @@ namespace ClientReport
                     // A non-object value becomes null here, so any deeper segment leaves the
                     // result empty.
                     allText = allText[keys[i]] as JObject;
+                }
+                else
+                {
+                    break;
                 }
             }
 
