@@ -29,7 +29,7 @@ namespace ClientReport
                 {
                     if (keys.Length == i + 1)
                     {
-                        rstVal = (allText[keys[i]])?.ToString();
+                        rstVal = allText[keys[i]]?.ToString();
                         break;
                     }
 
