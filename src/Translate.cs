@@ -21,21 +21,21 @@ namespace ClientReport
             var keys = key.Split('.');
             // The language file is read and parsed again on every call, so a missing file or
             // invalid JSON throws here.
-            var allText = JObject.Parse(ReadPhysicalFile(langCode + ".json"));
+            var section = JObject.Parse(ReadPhysicalFile(langCode + ".json"));
             var rstVal = "";
             for (int i = 0; i < keys.Length; i++)
             {
-                if (keys[i] != null && allText != null && allText[keys[i]] != null)
+                if (keys[i] != null && section != null && section[keys[i]] != null)
                 {
                     if (keys.Length == i + 1)
                     {
-                        rstVal = allText[keys[i]]?.ToString();
+                        rstVal = section[keys[i]]?.ToString();
                         break;
                     }
 
                     // A non-object value becomes null here, so any deeper segment leaves the
                     // result empty.
-                    allText = allText[keys[i]] as JObject;
+                    section = section[keys[i]] as JObject;
                 }
                 else
                 {
